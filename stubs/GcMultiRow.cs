@@ -3,8 +3,8 @@ using System.Windows.Forms;
 
 namespace GrapeCity.Win.MultiRow
 {
-    public class GcMultiRow : DataGridView
-    {
-        public DataGridViewCell this[int rowIndex, string cellName] => this.Rows[rowIndex].Cells[cellName];
-    }
+	public class GcMultiRow : DataGridView
+	{
+		public DataGridViewCell this[int rowIndex, string cellName] => this.Rows[rowIndex].Cells[cellName];
+	}
 }
