@@ -18,13 +18,24 @@ namespace PriceSettings.Tests
 		public readonly List<string> Said = new List<string>();
 		public Action<Form> OnDialog;
 
-		public Screen(string strSQL = null)
+		private static PriceSettingsForm last;
+
+		// Products 9900001 (in set 9900100 three times) and 9900100 in store 1, made anew for each test
+		public Screen(Action before = null)
 		{
-			this.Form = ModH1210NZ_Main.Fnc初期処理();
-			if (strSQL != null)
+			if (last != null)
 			{
-				this.SQL(strSQL);
+				this.Modal(last.Close);
+				this.Said.Clear();
 			}
+			last = this.Form = ModH1210NZ_Main.Fnc初期処理();
+			this.SQL("DELETE FROM SYOHN WHERE CD > 9900000; DELETE FROM SETMF WHERE SYOHN > 9900000; DELETE FROM SYCATA WHERE JAN > 9900000;"
+				+ " INSERT INTO SYOHN (KAISYA, TENPO, CD, HINBAN, KIKAKU, BUMON, MAKER, COLOR, COLORNM, SIZECD, SIZENM, TOUROKU, 税分類3_1_原価, 税抜原価1_1, 税込原価1_1, 仕入先1_0)"
+				+ " VALUES (1, 1, 9900001, 'T-9900001', 'K-9900001', 10, 20, 5, '赤', 3, 'M', 20260101, 1, 100, 110, 100), (1, 1, 9900100, 'T-9900100', '', 0, 0, 0, '', 0, '', 20260101, 1, 500, 550, 0);"
+				+ " UPDATE SYOHN SET SETKBN = 1 WHERE CD = 9900100;"
+				+ " INSERT INTO SETMF VALUES (1, 1, 9900100, 1, 9900001, 3, 0, 100, 110);"
+				+ " INSERT INTO SYCATA (KAISYA, JAN, NM1, NM2) VALUES (1, 9900001, 'カタログA', 'カタログB')");
+			before?.Invoke();
 			this.Modal(() => this.Form.Show());
 		}
 
@@ -48,6 +59,12 @@ namespace PriceSettings.Tests
 			Assert.True(ctl.Focused, strName + " takes the focus");
 			ctl.Text = strText;
 			this.Modal(() => this.Form.SelectNextControl(ctl, true, true, true, true));
+		}
+
+		public void Raise(object ctl, string strEvent)
+		{
+			ctl = ctl as Control ?? this.Get<Control>((string)ctl);
+			this.Modal(() => typeof(Control).GetMethod(strEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctl, new object[] { EventArgs.Empty }));
 		}
 
 		public void Key(int intKey)
