@@ -55,6 +55,12 @@ namespace PriceSettings.Tests
 		public void Enter(string strName, string strText)
 		{
 			Control ctl = this.Get<Control>(strName);
+			Control page = ctl;
+			while (!(page is TabPage))
+			{
+				page = page.Parent;
+			}
+			this.Modal(() => this.Get<TabControl>("Tab商品").SelectedTab = (TabPage)page);
 			this.Modal(() => ctl.Focus());
 			Assert.True(ctl.Focused, strName + " takes the focus");
 			ctl.Text = strText;
