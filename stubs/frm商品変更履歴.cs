@@ -20,6 +20,7 @@ namespace frm商品変更履歴
 		protected override void OnLoad(EventArgs e)
 		{
 			this.Text = "商品変更履歴";
+			this.Size = new System.Drawing.Size(520, 360);
 			OracleCommand cmd = new OracleCommand("SELECT TENPO AS 店舗, CD AS 商品コード, HINBAN AS 品番, UPDDATE AS 更新日 FROM SYOHN"
 				+ " WHERE TENPO BETWEEN :S_TENPO AND :E_TENPO AND UPDDATE BETWEEN :S_DATE AND :E_DATE ORDER BY TENPO, CD", this.CommDB.mcnnMate);
 			cmd.Parameters.Add("S_TENPO", this.intS_Tenpo);
