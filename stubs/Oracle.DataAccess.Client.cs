@@ -99,6 +99,6 @@ namespace Oracle.DataAccess.Client
 			this.mrdr.Close();
 		}
 
-		internal DataTableReader Rows => this.mrdr;
+		internal DataTableReader TableReader => this.mrdr;
 	}
 }

@@ -28,7 +28,7 @@ namespace frm商品変更履歴
 			cmd.Parameters.Add("S_DATE", this.intS_Date);
 			cmd.Parameters.Add("E_DATE", this.intE_Date);
 			DataTable dtb = new DataTable();
-			dtb.Load(cmd.ExecuteReader().Rows);
+			dtb.Load(cmd.ExecuteReader().TableReader);
 			this.grd一覧.DataSource = dtb;
 			this.btn選択.Enabled = this.intMODE == 1;
 			this.btn選択.Click += (s, ev) =>
