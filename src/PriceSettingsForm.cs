@@ -325,6 +325,12 @@ namespace PriceSettings
 			};
 		}
 
+		// gdtbSname_40 の税分類の行 (無いとき Nothing)
+		private DataRow Fnc税分類Row(Control txt税分類)
+		{
+			return ModH1210NZ_Main.gdtbSname_40.Rows.Find(Conversions.ToInteger(Conversion.Val(txt税分類.Text)));
+		}
+
 		// 税分類の名称と税率を表示する。税分類が無いとき False
 		private bool Fnc税分類表示(Control[] ctl)
 		{
@@ -335,7 +341,7 @@ namespace PriceSettings
 			{
 				return true;
 			}
-			DataRow row = ModH1210NZ_Main.gdtbSname_40.Rows.Find(intSub);
+			DataRow row = this.Fnc税分類Row(ctl[0]);
 			if (row == null)
 			{
 				return false;
@@ -366,7 +372,7 @@ namespace PriceSettings
 				txtTo.Text = "";
 				return;
 			}
-			DataRow row = ModH1210NZ_Main.gdtbSname_40.Rows.Find(Conversions.ToInteger(Conversion.Val(txt税分類.Text)));
+			DataRow row = this.Fnc税分類Row(txt税分類);
 			decimal decRate = row == null ? 0m : Conversions.ToDecimal(row["VALUE1"]);
 			decimal decKin = Conversions.ToDecimal(Conversion.Val(txtFrom.Text));
 			txtTo.Text = Strings.Format(bln税抜 ? decKin + Math.Floor(decKin * decRate / 100m) : decKin - Math.Floor(decKin * decRate / (100m + decRate)), "0");
