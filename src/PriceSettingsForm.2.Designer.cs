@@ -344,15 +344,15 @@ namespace PriceSettings
                 else
                 {
                     string strHinban = Strings.Trim(this.TxtHinban.Text);
-                    string text = " SELECT ";
+                    string text = " SELECT CD FROM (SELECT ";
                     text += "  NVL(CD, 0) AS CD ";
                     text += " FROM SYOHN ";
                     text += " WHERE ";
                     text = text + "       KAISYA  = " + Conversions.ToString(ModH1210NZ_Main.gintIni会社);
                     text = text + "   AND HINBAN  = '" + strHinban.Replace("'", "''") + "'";
                     text += "   AND DELDATE = 0 ";
-                    text += "   AND ROWNUM  = 1 ";
-                    text += "   ORDER BY CD ";
+                    text += "   ORDER BY CD) T ";
+                    text += " WHERE ROWNUM = 1 ";
                     long lngCd = 0L;
                     bool flag = this.fncSQL_Read_Exec(text);
                     if (flag)
@@ -391,15 +391,15 @@ namespace PriceSettings
                 else
                 {
                     string strKikaku = Strings.Trim(this.TxtKikaku.Text);
-                    string text = " SELECT ";
+                    string text = " SELECT CD FROM (SELECT ";
                     text += "  NVL(CD, 0) AS CD ";
                     text += " FROM SYOHN ";
                     text += " WHERE ";
                     text = text + "       KAISYA  = " + Conversions.ToString(ModH1210NZ_Main.gintIni会社);
                     text = text + "   AND KIKAKU  = '" + strKikaku.Replace("'", "''") + "'";
                     text += "   AND DELDATE = 0 ";
-                    text += "   AND ROWNUM  = 1 ";
-                    text += "   ORDER BY CD ";
+                    text += "   ORDER BY CD) T ";
+                    text += " WHERE ROWNUM = 1 ";
                     long lngCd = 0L;
                     bool flag = this.fncSQL_Read_Exec(text);
                     if (flag)
