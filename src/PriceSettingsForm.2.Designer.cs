@@ -365,6 +365,12 @@ namespace PriceSettings
                             this.Subtxt商品_Lost();
                         }
                     }
+                    else if (this.drdMate == null)
+                    {
+                        Interaction.MsgBox("品番:" + strHinban + " の商品を検索できませんでした", MsgBoxStyle.OkOnly, null);
+                        this.TxtHinban.Focus();
+                        this.TxtHinban.SelectAll();
+                    }
                     else
                     {
                         Interaction.MsgBox("品番:" + strHinban + " の商品は登録されていません", MsgBoxStyle.OkOnly, null);
@@ -372,7 +378,10 @@ namespace PriceSettings
                         this.TxtHinban.Focus();
                         this.TxtHinban.SelectAll();
                     }
-                    this.drdMate.Close();
+                    if (this.drdMate != null)
+                    {
+                        this.drdMate.Close();
+                    }
                 }
             }
             this.mblnEnd = true;
@@ -412,6 +421,12 @@ namespace PriceSettings
                             this.Subtxt商品_Lost();
                         }
                     }
+                    else if (this.drdMate == null)
+                    {
+                        Interaction.MsgBox("規格:" + strKikaku + " の商品を検索できませんでした", MsgBoxStyle.OkOnly, null);
+                        this.TxtKikaku.Focus();
+                        this.TxtKikaku.SelectAll();
+                    }
                     else
                     {
                         Interaction.MsgBox("規格:" + strKikaku + " の商品は登録されていません", MsgBoxStyle.OkOnly, null);
@@ -419,7 +434,10 @@ namespace PriceSettings
                         this.TxtKikaku.Focus();
                         this.TxtKikaku.SelectAll();
                     }
-                    this.drdMate.Close();
+                    if (this.drdMate != null)
+                    {
+                        this.drdMate.Close();
+                    }
                 }
             }
             this.mblnEnd = true;
@@ -447,6 +465,7 @@ namespace PriceSettings
             {
                 ProjectData.SetProjectError(ex2);
                 ex = ex2;
+                this.drdMate = null;
                 ModH1210NZ_Main.gobjCommDB.psbログ出力ERR(ModH1210NZ_Main.gstrPGMID, strSQL, null);
                 result = false;
                 ProjectData.ClearProjectError();
