@@ -108,7 +108,7 @@ namespace PriceSettings
 			this.tabメイン = new TabPage();
 			this.Tab価格設定 = new TabPage();
 			this.Grp検索 = new GroupBox();
-			this.MultiPanel = new Panel();
+			this.PnlMulti_0 = new Panel();
 			this.CntFP_cntFkey = new CntFP.cntFkey();
 			this.SuspendLayout();
 			// Tab商品
@@ -199,11 +199,11 @@ namespace PriceSettings
 			this.Sub配置(tab, this.txt仕入単品CD2 = new NnsTextBox.NnsTextBox(), "txt仕入単品CD2", 300, 150, 100);
 			this.Sub配置(tab, this.lbl仕入単品CD3 = new Label(), "lbl仕入単品CD3", 410, 153, 90, "仕入単品CD3");
 			this.Sub配置(tab, this.txt仕入単品CD3 = new NnsTextBox.NnsTextBox(), "txt仕入単品CD3", 500, 150, 100);
-			this.Sub配置(tab, this.MultiPanel, "PnlMulti_0", 6, 185, 880);
-			this.MultiPanel.Height = 150;
-			this.MultiPanel.BorderStyle = BorderStyle.FixedSingle;
-			// MultiPanel
-			Panel pnl = this.MultiPanel;
+			this.Sub配置(tab, this.PnlMulti_0, "PnlMulti_0", 6, 185, 880);
+			this.PnlMulti_0.Height = 150;
+			this.PnlMulti_0.BorderStyle = BorderStyle.FixedSingle;
+			// PnlMulti_0
+			Panel pnl = this.PnlMulti_0;
 			this.Sub配置(pnl, this.Label6 = new Label(), "Label6", 94, 5, 60, "仕入先");
 			this.Sub配置(pnl, this.lbl仕入先名_0 = new Label(), "lbl仕入先名_0", 159, 5, 150, "仕入先名");
 			this.Sub配置(pnl, this.lbl仕入単品CD_0 = new Label(), "lbl仕入単品CD_0", 314, 5, 100, "仕入単品CD");
