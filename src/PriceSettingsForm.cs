@@ -431,7 +431,7 @@ namespace PriceSettings
 		private void txt税抜原価1_1_LostFocus(object sender, EventArgs e) => this.Sub価格設定_Lost(sender);
 		private void txt税込原価1_1_LostFocus(object sender, EventArgs e) => this.Sub価格設定_Lost(sender);
 		private void txt税分類1_1_売価_LostFocus(object sender, EventArgs e) => this.Sub価格設定_Lost(sender);
-		private void txt税抜売価1_1LostFocus(object sender, EventArgs e) => this.Sub価格設定_Lost(sender);
+		private void txt税抜売価1_1_LostFocus(object sender, EventArgs e) => this.Sub価格設定_Lost(sender);
 		private void txt税込売価1_1_LostFocus(object sender, EventArgs e) => this.Sub価格設定_Lost(sender);
 		private void txt税分類1_2_売価_LostFocus(object sender, EventArgs e) => this.Sub価格設定_Lost(sender);
 		private void txt税抜売価1_2_LostFocus(object sender, EventArgs e) => this.Sub価格設定_Lost(sender);
@@ -448,13 +448,13 @@ namespace PriceSettings
 		private void txt税抜売単価2_LostFocus(object sender, EventArgs e) => this.Sub価格設定_Lost(sender);
 		private void txt税込売単価3_LostFocus(object sender, EventArgs e) => this.Sub価格設定_Lost(sender);
 		private void txt税込売単価2_LostFocus(object sender, EventArgs e) => this.Sub価格設定_Lost(sender);
-		private void txt仕入先３_0_LostFocus(object sender, EventArgs e) => this.Sub価格設定_Lost(sender);
-		private void txt仕入先２_0_LostFocus(object sender, EventArgs e) => this.Sub価格設定_Lost(sender);
+		private void txt仕入先3_0_LostFocus(object sender, EventArgs e) => this.Sub価格設定_Lost(sender);
+		private void txt仕入先2_0_LostFocus(object sender, EventArgs e) => this.Sub価格設定_Lost(sender);
 		private void txt税抜原単価1_LostFocus(object sender, EventArgs e) => this.Sub価格設定_Lost(sender);
 		private void txt税込原単価1_LostFocus(object sender, EventArgs e) => this.Sub価格設定_Lost(sender);
 		private void txt税抜売単価1_LostFocus(object sender, EventArgs e) => this.Sub価格設定_Lost(sender);
 		private void txt税込売単価1_LostFocus(object sender, EventArgs e) => this.Sub価格設定_Lost(sender);
-		private void txt仕入先１_0_LostFocus(object sender, EventArgs e) => this.Sub価格設定_Lost(sender);
+		private void txt仕入先1_0_LostFocus(object sender, EventArgs e) => this.Sub価格設定_Lost(sender);
 		private void txt税分類3_1_原価_LostFocus(object sender, EventArgs e) => this.Sub価格設定_Lost(sender);
 	}
 }
