@@ -13,21 +13,20 @@ namespace PriceSettings
     {
         private void sub各項目定義変換処理(string[] strData, int intI)
         {
-            PriceSettingsForm.項目[] mudt項目Data = this.mudt項目Data;
-            mudt項目Data[intI].mstrName = Strings.Trim(strData[0]);
-            mudt項目Data[intI].mintLevel = Conversions.ToInteger(strData[1]);
-            mudt項目Data[intI].mintTag = Conversions.ToInteger(strData[2]);
-            mudt項目Data[intI].mintLine = Conversions.ToInteger(strData[3]);
-            mudt項目Data[intI].mintPos1 = Conversions.ToInteger(strData[4]);
-            mudt項目Data[intI].mintPos2 = Conversions.ToInteger(strData[5]);
-            mudt項目Data[intI].mintPos3 = Conversions.ToInteger(strData[6]);
-            mudt項目Data[intI].mintPos4 = Conversions.ToInteger(strData[7]);
-            mudt項目Data[intI].mintIndex = Conversions.ToInteger(strData[8]);
-            mudt項目Data[intI].mintTabStop = Conversions.ToInteger(strData[9]);
-            mudt項目Data[intI].mintHome = Conversions.ToInteger(strData[10]);
-            mudt項目Data[intI].mstrNewSet = strData[11];
-            mudt項目Data[intI].mstrMemo1 = strData[12];
-            mudt項目Data[intI].mstrMemo2 = strData[13];
+            this.mudt項目Data[intI].mstrName = Strings.Trim(strData[0]);
+            this.mudt項目Data[intI].mintLevel = Conversions.ToInteger(strData[1]);
+            this.mudt項目Data[intI].mintTag = Conversions.ToInteger(strData[2]);
+            this.mudt項目Data[intI].mintLine = Conversions.ToInteger(strData[3]);
+            this.mudt項目Data[intI].mintPos1 = Conversions.ToInteger(strData[4]);
+            this.mudt項目Data[intI].mintPos2 = Conversions.ToInteger(strData[5]);
+            this.mudt項目Data[intI].mintPos3 = Conversions.ToInteger(strData[6]);
+            this.mudt項目Data[intI].mintPos4 = Conversions.ToInteger(strData[7]);
+            this.mudt項目Data[intI].mintIndex = Conversions.ToInteger(strData[8]);
+            this.mudt項目Data[intI].mintTabStop = Conversions.ToInteger(strData[9]);
+            this.mudt項目Data[intI].mintHome = Conversions.ToInteger(strData[10]);
+            this.mudt項目Data[intI].mstrNewSet = strData[11];
+            this.mudt項目Data[intI].mstrMemo1 = strData[12];
+            this.mudt項目Data[intI].mstrMemo2 = strData[13];
         }
         private void subSETMF_DataTable_Set()
         {
