@@ -260,8 +260,7 @@ namespace PriceSettings
         }
         private void Sub商品データ再設定()
         {
-            H1299MT.mFrmH1299MT frmH1299MT = new H1299MT.mFrmH1299MT();
-            H1299MT.mFrmH1299MT obj = frmH1299MT;
+            H1299MT.mFrmH1299MT obj = new H1299MT.mFrmH1299MT();
             obj.Enabled = true;
             obj.blnMT1210_In = true;
             obj.intTENPO = Conversions.ToInteger(this.txt店舗.Text);
@@ -277,8 +276,6 @@ namespace PriceSettings
             obj.intS_Date = Conversions.ToInteger(Strings.Replace(this.txt登録日.Text, "/", "", 1, -1, CompareMethod.Binary));
             obj.intE_Date = 99999999;
             obj.ShowDialog();
-            obj = null;
-            frmH1299MT = null;
         }
         private void CntFP_cntFkey_Mouse1(bool e, int intI)
         {
@@ -473,9 +470,8 @@ namespace PriceSettings
         }
         private void Sub商品変更履歴()
         {
-            frm商品変更履歴.mFrm商品変更履歴 frmHistory = new frm商品変更履歴.mFrm商品変更履歴();
-            frm商品変更履歴.mFrm商品変更履歴 obj = frmHistory;
-            obj.CommDB = (clsCommDB.mclsCommDB)ModH1210NZ_Main.gobjCommDB;
+            frm商品変更履歴.mFrm商品変更履歴 obj = new frm商品変更履歴.mFrm商品変更履歴();
+            obj.CommDB = ModH1210NZ_Main.gobjCommDB;
             obj.intSyohnTenpoLock = ModH1210NZ_Main.gintSyohnTenpoLock;
             int intDate = Conversions.ToInteger(Strings.Format(DateAndTime.Now, "yyyyMMdd"));
             int intTenpo;
@@ -521,8 +517,6 @@ namespace PriceSettings
                 this.txt商品.Focus();
                 this.Subtxt商品_Lost();
             }
-            obj = null;
-            frmHistory = null;
         }
     }
 }
