@@ -350,13 +350,11 @@ namespace PriceSettings
                     text += "   ORDER BY CD) T ";
                     text += " WHERE ROWNUM = 1 ";
                     long lngCd = 0L;
-                    bool flag = this.fncSQL_Read_Exec(text);
-                    if (flag)
+                    if (this.fncSQL_Read_Exec(text))
                     {
-                        OracleDataReader oracleDataReader = this.drdMate;
-                        if (oracleDataReader.Read())
+                        if (this.drdMate.Read())
                         {
-                            lngCd = Conversions.ToLong(oracleDataReader["CD"]);
+                            lngCd = Conversions.ToLong(this.drdMate["CD"]);
                             this.txt商品.Text = Strings.Format(lngCd, "0");
                             this.Subtxt商品_Lost();
                         }
@@ -406,13 +404,11 @@ namespace PriceSettings
                     text += "   ORDER BY CD) T ";
                     text += " WHERE ROWNUM = 1 ";
                     long lngCd = 0L;
-                    bool flag = this.fncSQL_Read_Exec(text);
-                    if (flag)
+                    if (this.fncSQL_Read_Exec(text))
                     {
-                        OracleDataReader oracleDataReader = this.drdMate;
-                        if (oracleDataReader.Read())
+                        if (this.drdMate.Read())
                         {
-                            lngCd = Conversions.ToLong(oracleDataReader["CD"]);
+                            lngCd = Conversions.ToLong(this.drdMate["CD"]);
                             this.txt商品.Text = Strings.Format(lngCd, "0");
                             this.Subtxt商品_Lost();
                         }
