@@ -1,10 +1,7 @@
-using GrapeCity.Win.MultiRow;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Oracle.DataAccess.Client;
 using System;
 using System.Data;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace PriceSettings
@@ -153,7 +150,7 @@ namespace PriceSettings
             int intLast = checked(this.Mrsセット物一覧.RowCount - 1);
             for (int intRow = 0; intRow <= intLast; intRow = checked(intRow + 1))
             {
-                if (!Conversions.ToBoolean(this.Mrsセット物一覧[intRow, "削除"].Value) && Conversion.Val(RuntimeHelpers.GetObjectValue(this.Mrsセット物一覧[intRow, "商品コード"].Value)) != 0.0)
+                if (!Conversions.ToBoolean(this.Mrsセット物一覧[intRow, "削除"].Value) && Conversion.Val(this.Mrsセット物一覧[intRow, "商品コード"].Value) != 0.0)
                 {
                     intCount = checked(intCount + 1);
                 }
@@ -438,7 +435,6 @@ namespace PriceSettings
         private bool fncSQL_Read_Exec(string strSQL)
         {
             bool result;
-            Exception ex;
             try
             {
                 this.mcmdMate.CommandText = strSQL;
@@ -453,10 +449,9 @@ namespace PriceSettings
                     result = false;
                 }
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex2);
-                ex = ex2;
+                ProjectData.SetProjectError(ex);
                 this.drdMate = null;
                 ModH1210NZ_Main.gobjCommDB.psbログ出力ERR(ModH1210NZ_Main.gstrPGMID, strSQL, null);
                 result = false;
